@@ -60,9 +60,9 @@ namespace XF_RealmDB2
 
 		void ListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
 		{
-			// A cleared selection gives null here, which the next line would dereference.
 			var carro = e.SelectedItem as Carro;
-			DisplayAlert("Item Selecionado (SelectedItem) ", carro.Modelo, "Ok");
+			if (carro != null)
+				DisplayAlert("Item Selecionado (SelectedItem) ", carro.Modelo, "Ok");
 		}
 	}
 }

@@ -25,4 +25,12 @@ public class MainPageTestes
 		Assert.Equal(new[] { "Ford Fiesta", "Fiat Uno", "Cruze" }, Realm.GetInstance().All<Carro>().Select(c => c.Modelo));
 		Assert.Equal(linhas + "Item Selecionado (SelectedItem) : Cruze [Ok]\nItem Selecionado (SelectedItem) : Ford Fiesta [Ok]\n", Executa("3\n1\n"));
 	}
+
+	[Fact]
+	public void SelecaoLimpaNaoMostraAlerta()
+	{
+		var lista = Program.Inicia();
+		lista.SelectedItem = lista.ItemsSource.Cast<object>().First();
+		lista.SelectedItem = null;
+	}
 }
