@@ -48,13 +48,12 @@ namespace XF_RealmDB2
 
 		void CriaListaCarros()
 		{
-			ObservableCollection<Carro> _CarrosCollection = new ObservableCollection<Carro>
+			CarrosCollection = new ObservableCollection<Carro>
 			{
 				new Carro { Marca = "Ford", Modelo = "Ford Fiesta", Imagem = "ford.jpg" },
 				new Carro { Marca = "Fiat", Modelo = "Fiat Uno", Imagem = "fiat.jpg" },
 				new Carro { Marca = "General Motors", Modelo = "Cruze", Imagem = "cruze.jpg"}};
 
-			CarrosCollection = _CarrosCollection;
 			SalvaCarros();
 		}
 
